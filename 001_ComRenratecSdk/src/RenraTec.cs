@@ -1,11 +1,9 @@
 using System;
 using Android.App;
 using Android.Content;
-using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
 using Com.Renratec.Sdk.Libraries;
 using Com.Renratec.Sdk.Privacy.Model;
 using Java.Interop;

@@ -3,11 +3,7 @@ using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
-using Android.Gms.Extensions;
 using Android.Gms.Ads;
-using Android.Gms.Ads.Initialization;
-using AndroidX.Core.App;
-using AndroidX.Core.Content;
 using Plugin.FirebasePushNotification;
 using Plugin.GoogleClient;
 using Rg.Plugins.Popup;
@@ -17,9 +13,6 @@ using Com.Ellevio.Callback;
 using Com.Ellevio.Builder;
 using Android.Views;
 using Xamarin.Forms;
-using File = Java.IO.File;
-using Android.Graphics;
-using Android.Preferences;
 using Android.Util;
 using Plugin.LocalNotification;
 using Plugin.CurrentActivity;
@@ -63,7 +56,7 @@ namespace obtalio.Droid
 
             Popup.Init(this);
 
-            Platform.Init(this, savedInstanceState);
+            Xamarin.Essentials.Platform.Init(this, savedInstanceState);
 
             // The intent that launched the activity may come from a tapped push, so it is handled
             // here; later taps arrive through OnNewIntent.

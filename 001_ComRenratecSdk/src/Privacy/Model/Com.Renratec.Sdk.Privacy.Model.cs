@@ -119,7 +119,7 @@ namespace Com.Renratec.Sdk.Privacy.Model {
 				}
 			}
 
-			public string Value {
+			public unsafe string Value {
 				[Register ("getValue", "()Ljava/lang/String;", "")]
 				get {
 					const string __id = "getValue.()Ljava/lang/String;";

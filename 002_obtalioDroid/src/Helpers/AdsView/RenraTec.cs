@@ -1,5 +1,7 @@
 using System;
 
+[assembly: Xamarin.Forms.Dependency(typeof(obtalio.Droid.Helpers.AdsView.RenraTec))]
+
 namespace obtalio.Droid.Helpers.AdsView
 {
     public class RenraTec : MainApp.Helpers.IRenraTec
