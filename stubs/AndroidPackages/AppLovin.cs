@@ -66,6 +66,7 @@ namespace Com.Applovin.Mediation.Ads
 
 		public void LoadAd ()
 		{
+			IsReady = false;
 			if (!AppLovinSdk.IsInitialized)
 				Listener?.OnAdLoadFailed (AdUnitId, new MaxError (NotInitialized, "SDK not initialized"));
 			else if (!AppLovinSdk.Fill)
