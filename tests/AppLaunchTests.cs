@@ -18,7 +18,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void LaunchStartsEverySdkAndLoadsTheApp ()
 		{
-			var activity = Launch.Main ();
+			var activity = Launch.Activity ();
 
 			Assert.Same (activity, MainActivity.MainActivityInstance);
 			Assert.True (Renratec.IsSdkStarted);
@@ -37,7 +37,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void ALaunchByATappedPushReachesTheFirstSubscriber ()
 		{
-			Launch.Main (new Intent ().PutExtra (FirebasePushNotificationManager.MessageIdKey, "0:7").PutExtra ("title", "hello"));
+			Launch.Activity (new Intent ().PutExtra (FirebasePushNotificationManager.MessageIdKey, "0:7").PutExtra ("title", "hello"));
 
 			IDictionary<string, object> opened = null;
 			FirebasePushNotificationManager.OnNotificationOpened += Handler;
@@ -48,20 +48,20 @@ namespace Obtalio.Tests
 		}
 
 		[Fact]
-		public void PermissionResultsCompleteTheEssentialsRequest ()
+		public async System.Threading.Tasks.Task PermissionResultsCompleteTheEssentialsRequest ()
 		{
-			var activity = Launch.Main ();
+			var activity = Launch.Activity ();
 			var request = Xamarin.Essentials.Platform.RequestPermissionsAsync (3);
 
 			ActivityThread.DeliverRequestPermissionsResult (activity, 3, new [] { "android.permission.CAMERA" }, new [] { Permission.Denied });
 
-			Assert.Equal (new [] { Permission.Denied }, request.Result);
+			Assert.Equal (new [] { Permission.Denied }, await request);
 		}
 
 		[Fact]
 		public void BackPressClosesAnOpenPopupFirstThenFinishes ()
 		{
-			var activity = Launch.Main ();
+			var activity = Launch.Activity ();
 			Rg.Plugins.Popup.Popup.PopupStack.Add (new Xamarin.Forms.ContentPage ());
 
 			ActivityThread.DeliverBackPressed (activity);
@@ -73,22 +73,22 @@ namespace Obtalio.Tests
 		}
 
 		[Fact]
-		public void ActivityResultCompletesOnlyTheSignInOfItsRequestCode ()
+		public async System.Threading.Tasks.Task ActivityResultCompletesOnlyTheSignInOfItsRequestCode ()
 		{
-			var activity = Launch.Main ();
+			var activity = Launch.Activity ();
 			var signIn = GoogleClientManager.LoginAsync ();
 
 			ActivityThread.DeliverActivityResult (activity, GoogleClientManager.AuthActivityID + 1, Result.Ok, new Intent ());
 			Assert.False (signIn.IsCompleted);
 
 			ActivityThread.DeliverActivityResult (activity, GoogleClientManager.AuthActivityID, Result.Canceled, new Intent ());
-			Assert.Equal (Result.Canceled, signIn.Result);
+			Assert.Equal (Result.Canceled, await signIn);
 		}
 
 		[Fact]
 		public void NewIntentRaisesPushAndLocalNotificationEventsOnlyForTheirData ()
 		{
-			var activity = Launch.Main ();
+			var activity = Launch.Activity ();
 			var events = new List<string> ();
 			FirebasePushNotificationManager.OnNotificationOpened += Opened;
 			NotificationCenter.NotificationTapped += Tapped;
@@ -111,7 +111,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void ResourcesAreResetToTheDefaultConfiguration ()
 		{
-			var activity = Launch.Main ();
+			var activity = Launch.Activity ();
 			activity.Resources.Configuration.FontScale = 1.5f;
 
 			Assert.Equal (1f, activity.Resources.Configuration.FontScale);

@@ -9,7 +9,7 @@ namespace Obtalio.Tests
 	{
 		static (MainActivity, List<string>) Launched ()
 		{
-			var activity = Launch.Main ();
+			var activity = Launch.Activity ();
 			var events = new List<string> ();
 			activity.OnRewardLoadedAppLovin += (s, e) => events.Add ("loaded");
 			activity.OnFailedToLoadAppLovin += (s, e) => events.Add ("failed");

@@ -11,7 +11,7 @@ namespace Obtalio.Tests
 	static class Launch
 	{
 		/// <summary>Starts MainActivity as Android does, with the Renratec SDK and its caches new.</summary>
-		public static MainActivity Main (Intent intent = null)
+		public static MainActivity Activity (Intent intent = null)
 		{
 			com.renratec.sdk.Renratec.started = false;
 			com.renratec.sdk.Renratec.interstitials.Clear ();

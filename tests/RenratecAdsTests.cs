@@ -41,7 +41,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void InterstitialIsShownThenCachedAgainWithAFailure ()
 		{
-			Launch.Main ();
+			Launch.Activity ();
 			using var app = new Recorder ();
 
 			app.Ads.InitializeInterstitialAd ();
@@ -57,7 +57,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void InterstitialIsNotCachedBeforeTheSdkHasStarted ()
 		{
-			Launch.Main ();
+			Launch.Activity ();
 			JavaRenratec.started = false;
 			using var app = new Recorder ();
 
@@ -71,7 +71,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void RewardedVideoRaisesLoadedThenTheRewardOnce ()
 		{
-			Launch.Main ();
+			Launch.Activity ();
 			using var app = new Recorder ();
 
 			app.Ads.InitializeRewardAd ();
@@ -85,7 +85,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void RewardedVideoWithNothingCachedFailsAndCachesAgain ()
 		{
-			Launch.Main ();
+			Launch.Activity ();
 			JavaRenratec.fill = false;
 			try {
 				using var app = new Recorder ();
@@ -104,7 +104,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void WithoutMainActivityShowsFailAndInitializationsReturnQuietly ()
 		{
-			Launch.Main ();
+			Launch.Activity ();
 			var instance = typeof (MainActivity).GetProperty (nameof (MainActivity.MainActivityInstance));
 			var launched = instance.GetValue (null);
 			instance.SetValue (null, null);
@@ -129,7 +129,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void SdkStartsWithAnAppIdAndSignatureThroughEitherOverload ()
 		{
-			Launch.Main ();
+			Launch.Activity ();
 			JavaRenratec.started = false;
 
 			Renratec.StartWithAppId (Android.App.Application.Context, "app", "");
@@ -148,7 +148,7 @@ namespace Obtalio.Tests
 		[Fact]
 		public void ImpressionsAreCachedPerLocationAndShownOnce ()
 		{
-			Launch.Main ();
+			Launch.Activity ();
 
 			Renratec.CacheInterstitial ("Level 1", "{\"bid\":1}");
 			Renratec.CacheRewardedVideo ("Level 2", "{\"bid\":2}");

@@ -120,7 +120,7 @@ namespace Obtalio.Tests
 			Renratec.SetRenratecWrapperVersion ("1.2");
 			Assert.Equal (("2023.1", "1.2"), (JavaRenratec.frameworkVersion, JavaRenratec.wrapperVersion));
 
-			var activity = Launch.Main ();
+			var activity = Launch.Activity ();
 			Renratec.SetActivityAttrs (activity);
 			Assert.Same (activity, JavaRenratec.activityAttrs);
 

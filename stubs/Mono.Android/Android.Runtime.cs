@@ -75,7 +75,7 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : NewGlobalRef (value.Handle);
 		public static IntPtr GetObjectClass (IntPtr handle) => Jvm.ClassOf (handle);
 		public static bool IsInstanceOf (IntPtr handle, IntPtr classRef) => Jvm.IsInstanceOf (handle, classRef);
-		public static string GetClassNameFromInstance (IntPtr handle) => Jvm.Deref (handle)?.GetType ().FullName;
+		public static string GetClassNameFromInstance (IntPtr handle) => Jvm.ClassNameOf (handle);
 
 		/// <summary>A Java array holding a copy of the values.</summary>
 		public static IntPtr NewArray (int [] values) => Jvm.NewRef (values?.Clone ());

@@ -79,6 +79,8 @@ namespace Java.Interop
 
 		internal static IntPtr ClassOf (IntPtr obj) => NewRef (Deref (ClassRef (JniNameOf (Deref (obj).GetType ()))));
 
+		internal static string ClassNameOf (IntPtr obj) => Deref (obj) is object o ? JniNameOf (o.GetType ()).Replace ('/', '.') : null;
+
 		// Peers
 
 		/// <summary>Binds a peer to the Java object behind handle and returns the peer's own reference.</summary>
