@@ -51,8 +51,6 @@ namespace Android.Runtime
 	{
 		JniArgumentValue value;
 		public JValue (IntPtr handle) { value = new JniArgumentValue (handle); }
-		public JValue (int value) { this.value = new JniArgumentValue (value); }
-		public JValue (bool value) { this.value = new JniArgumentValue (value); }
 	}
 
 	public static class JNINativeWrapper

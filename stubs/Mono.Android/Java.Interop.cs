@@ -21,18 +21,13 @@ namespace Java.Interop
 	{
 		[FieldOffset (0)] internal bool z;
 		[FieldOffset (0)] internal int i;
-		[FieldOffset (0)] internal long j;
-		[FieldOffset (0)] internal float f;
 		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal IntPtr l;
 
 		public JniArgumentValue (bool value) : this () { z = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
-		public JniArgumentValue (long value) : this () { j = value; }
-		public JniArgumentValue (float value) : this () { f = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { l = value.Handle; }
 	}
 
 	public sealed class JniType

@@ -71,7 +71,7 @@ namespace Java.Lang
 		public bool BooleanValue () => (bool) Jvm.JavaObjectOf (this);
 	}
 
-	[Register ("java/lang/CharSequence", "", "Java.Lang.String")]
+	[Register ("java/lang/CharSequence")]
 	public interface ICharSequence : IJavaObject
 	{
 	}

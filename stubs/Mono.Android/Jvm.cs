@@ -244,9 +244,7 @@ namespace Java.Interop
 			switch (d) {
 			case "Z": return typeof (bool);
 			case "I": return typeof (int);
-			case "J": return typeof (long);
 			case "D": return typeof (double);
-			case "F": return typeof (float);
 			case "Ljava/lang/String;":
 			case "Ljava/lang/CharSequence;": return typeof (string);
 			case "Ljava/lang/Object;": return typeof (object);
@@ -265,9 +263,7 @@ namespace Java.Interop
 				switch (ps [i] [0]) {
 				case 'Z': values [i] = a [i].z; break;
 				case 'I': values [i] = a [i].i; break;
-				case 'J': values [i] = a [i].j; break;
 				case 'D': values [i] = a [i].d; break;
-				case 'F': values [i] = a [i].f; break;
 				default: values [i] = Deref (a [i].l); break;
 				}
 			}
