@@ -72,6 +72,8 @@ namespace com.renratec.sdk
 				cache [location] = bidResponse;
 		}
 
+		static bool Has (Dictionary<string, string> cache, string location) => started && location != null && cache.ContainsKey (location);
+
 		static bool Show (Dictionary<string, string> cache, string location)
 		{
 			if (!started || location == null || !cache.Remove (location))
@@ -82,12 +84,12 @@ namespace com.renratec.sdk
 
 		public static void cacheInterstitial (string location) => Cache (interstitials, location, null);
 		public static void cacheInterstitial (string location, string bidResponseJson) => Cache (interstitials, location, bidResponseJson);
-		public static bool hasInterstitial (string location) => started && location != null && interstitials.ContainsKey (location);
+		public static bool hasInterstitial (string location) => Has (interstitials, location);
 		public static void showInterstitial (string location) => Show (interstitials, location);
 
 		public static void cacheRewardedVideo (string location) => Cache (rewardedVideos, location, null);
 		public static void cacheRewardedVideo (string location, string bidResponseJson) => Cache (rewardedVideos, location, bidResponseJson);
-		public static bool hasRewardedVideo (string location) => started && location != null && rewardedVideos.ContainsKey (location);
+		public static bool hasRewardedVideo (string location) => Has (rewardedVideos, location);
 
 		/// <summary>The user watches the video to its end, and the delegate is paid the reward.</summary>
 		public static void showRewardedVideo (string location)
@@ -97,7 +99,7 @@ namespace com.renratec.sdk
 		}
 
 		public static void cacheMoreApps (string location) => Cache (moreApps, location, null);
-		public static bool hasMoreApps (string location) => started && location != null && moreApps.ContainsKey (location);
+		public static bool hasMoreApps (string location) => Has (moreApps, location);
 		public static void showMoreApps (string location) => Show (moreApps, location);
 
 		public static void closeImpression () => visibleLocation = null;
