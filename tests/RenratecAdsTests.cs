@@ -83,6 +83,20 @@ namespace Obtalio.Tests
 		}
 
 		[Fact]
+		public void RewardedVideoCachedBeforeTheActivityIsCreatedAgainStillPays ()
+		{
+			Launch.Activity ();
+			using var app = new Recorder ();
+			app.Ads.ShowRewardedAd ();
+
+			// The user leaves and reopens the app: a new MainActivity in the same process, whose SDK keeps its cache.
+			Android.App.ActivityThread.Launch<MainActivity> (new Android.Content.Intent (Android.Content.Intent.ActionMain));
+			app.Ads.ShowRewardedAd ();
+
+			Assert.Equal (new [] { "failed", "loaded", "rewarded" }, app.Events);
+		}
+
+		[Fact]
 		public void RewardedVideoWithNothingCachedFailsAndCachesAgain ()
 		{
 			Launch.Activity ();

@@ -67,6 +67,8 @@ namespace obtalio.Droid
 
             //RenraTec
             Renratec.SetDelegate(renraTecListener);
+            // A video cached before this activity was created pays through this new listener too.
+            renraTecListener.OnRenraTecRewarded += OnRenraTecRewarded;
             Renratec.StartWithAppId(ApplicationContext, "YOUR_RENRATEC_APP_ID", "YOUR_RENRATEC_APP_SIGNATURE");
 
             // Forms has to be initialised before the Forms-based libraries below and before
