@@ -1203,10 +1203,10 @@ namespace Com.Renratec.Sdk
 			/// </summary>
 			[Obsolete ("deprecated")]
 			[Register ("valueOf", "(I)Lcom/renratec/sdk/Renratec$CBPIDataUseConsent;", "")]
-			public static unsafe global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent ValueOf (int pageType)
+			public static unsafe global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent ValueOf (int value)
 			{
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (pageType);
+				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(I)Lcom/renratec/sdk/Renratec$CBPIDataUseConsent;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Renratec.Sdk.Renratec.CBPIDataUseConsent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}

@@ -292,7 +292,7 @@ namespace Com.Ellevio.Builder {
 
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ellevio.builder']/class[@name='Params.Builder']/constructor[@name='Params.Builder' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register (".ctor", "(Ljava/lang/String;)V", "")]
-			public unsafe Builder (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder (string apiKey) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// If a handle is already set, the Java side is already bound and a second Java
 				// instance must not be created. This is the case when the runtime is activating
@@ -301,12 +301,12 @@ namespace Com.Ellevio.Builder {
 					return;
 
 				// The managed string becomes a JNI local reference, and the finally block releases
-				// it. A null p0 is passed on as a Java null, and whatever the Java constructor
+				// it. A null apiKey is passed on as a Java null, and whatever the Java constructor
 				// does with it decides the outcome.
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_apiKey = JNIEnv.NewString (apiKey);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_p0);
+					__args [0] = new JniArgumentValue (native_apiKey);
 					// The order matters. StartCreateInstance allocates the Java object, SetHandle
 					// binds it to this wrapper, and only then does FinishCreateInstance run the
 					// Java constructor. Binding first means any callback into managed code during
@@ -319,7 +319,7 @@ namespace Com.Ellevio.Builder {
 				} finally {
 					// This runs even if construction throws, so the temporary Java string is never
 					// leaked in the local reference table.
-					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_apiKey);
 				}
 			}
 

@@ -108,20 +108,20 @@ namespace Com.Ellevio.Builder {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.builder']/class[@name='Platform']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Type is preserved by the Activator in the _members reference.")]
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/ellevio/builder/Platform;", "")]
-		public static unsafe global::Com.Ellevio.Builder.Platform? ValueOf (string p0)
+		public static unsafe global::Com.Ellevio.Builder.Platform? ValueOf (string name)
 		{
 			// The name must match a Java constant exactly and case-sensitively, for example
 			// "REACT_NATIVE" rather than "ReactNative".
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_name = JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
+				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/ellevio/builder/Platform;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Ellevio.Builder.Platform> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Releases the temporary Java string whether valueOf returns or throws. Java enum
 				// valueOf throws for a name that matches no constant, and for a null name.
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
@@ -257,18 +257,18 @@ namespace Com.Ellevio.Builder {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.builder']/class[@name='Position']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Type is preserved by the Activator in the _members reference.")]
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/ellevio/builder/Position;", "")]
-		public static unsafe global::Com.Ellevio.Builder.Position? ValueOf (string p0)
+		public static unsafe global::Com.Ellevio.Builder.Position? ValueOf (string name)
 		{
 			// As in Platform.ValueOf, the name must match a Java constant such as "TOP_LEFT"
 			// exactly. An unknown name raises the Java enum exception.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_name = JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
+				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/ellevio/builder/Position;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Ellevio.Builder.Position> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
@@ -359,7 +359,7 @@ namespace Com.Ellevio.Builder {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.ellevio.builder']/class[@name='RewardInfo']/constructor[@name='RewardInfo' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='double']]"
 		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;D)V", "")]
-		public unsafe RewardInfo (string p0, double p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RewardInfo (string rewardName, double rewardConversion) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When the runtime builds this wrapper around an existing Java object, the handle is
 			// already set and no second Java instance may be created. Only a fresh managed
@@ -367,14 +367,14 @@ namespace Com.Ellevio.Builder {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_rewardName = JNIEnv.NewString (rewardName);
 			try {
 				// There are exactly two slots, matching the two parameters in the JNI signature.
 				// The stack memory lasts only for this call, which is why it is used only inside
 				// the try block.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (native_p0);
-				__args [1] = new JniArgumentValue (p1);
+				__args [0] = new JniArgumentValue (native_rewardName);
+				__args [1] = new JniArgumentValue (rewardConversion);
 				// The constructor signature takes the name first and the conversion second. The
 				// argument slots above must keep that order, or the JNI call will read a double as
 				// an object.
@@ -390,7 +390,7 @@ namespace Com.Ellevio.Builder {
 				// reference is released on every path, including when the constructor throws. The
 				// constructed object keeps its own reference to the string, so deleting this one
 				// does not affect it.
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_rewardName);
 			}
 		}
 
@@ -531,18 +531,18 @@ namespace Com.Ellevio.Builder {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.builder']/class[@name='SurveyFormat']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Type is preserved by the Activator in the _members reference.")]
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/ellevio/builder/SurveyFormat;", "")]
-		public static unsafe global::Com.Ellevio.Builder.SurveyFormat? ValueOf (string p0)
+		public static unsafe global::Com.Ellevio.Builder.SurveyFormat? ValueOf (string name)
 		{
 			// As with the other enums, only exact Java constant names such as "PLAYFUL" resolve.
 			// Any other text raises the Java enum exception.
-			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_name = JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_p0);
+				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/ellevio/builder/SurveyFormat;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Ellevio.Builder.SurveyFormat> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 

@@ -227,7 +227,7 @@ namespace Com.Renratec.Sdk.Privacy.Model {
 		}
 
 		[Register ("GDPR_STANDARD")]
-		public const string GdprStandard = (string) "gdpr";
+		public const string GdprStandard = "gdpr";
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.renratec.sdk.Privacy.model']/class[@name='GDPR']/constructor[@name='GDPR' and count(parameter)=1 and parameter[1][@type='com.renratec.sdk.Privacy.model.GDPR.GDPR_CONSENT']]"
 		[Register (".ctor", "(Lcom/renratec/sdk/Privacy/model/GDPR$GDPR_CONSENT;)V", "")]
