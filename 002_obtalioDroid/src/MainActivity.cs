@@ -80,7 +80,7 @@ namespace obtalio.Droid
             FormsControls.Droid.Main.Init(this);
             XF.Material.Droid.Material.Init(this, savedInstanceState);
             FFImageLoading.Forms.Platform.CachedImageRenderer.Init(true);
-            // Initialize page rendersers
+            // Initialize page renderers
             FormsToolkit.Droid.Toolkit.Init();
 
             // Ad setup reads CrossCurrentActivity.Current.Activity, so this has to run before App
@@ -400,7 +400,7 @@ namespace obtalio.Droid
             }
         }
     }
-    #region RenratecLisstener
+    #region RenratecListener
     public class RenraTecListener : RenratecDelegate
     {
         public delegate void onRewarded(string location, int reward);
